@@ -1,0 +1,19 @@
+#region
+
+using System.Drawing;
+
+#endregion
+
+namespace ResourceEditor
+{
+    public class Palette
+    {
+        public Color[] ColorPalette
+        {
+            get { return palette; }
+            set { palette = value; }
+        }
+
+        private Color[] palette = new Color[256];
+    }
+}
