@@ -38,15 +38,20 @@ namespace ResourceEditor
             var br = new BinaryReader(fs);
 
             // Reads 128 consecutive little-endian 16-bit values (256 bytes); a shorter file throws
-            // EndOfStreamException.
-            for (int i = 0; i < 128; i++)
+            // EndOfStreamException, after the file is closed.
+            try
             {
-                rawPalette[i] = br.ReadUInt16();
-                palette[i] = Form1.ConvertColor(rawPalette[i]);
+                for (int i = 0; i < 128; i++)
+                {
+                    rawPalette[i] = br.ReadUInt16();
+                    palette[i] = Form1.ConvertColor(rawPalette[i]);
+                }
             }
-
-            br.Close();
-            fs.Close();
+            finally
+            {
+                br.Close();
+                fs.Close();
+            }
         }
     }
 }

@@ -42,6 +42,7 @@ namespace ResourceEditor
             File.WriteAllBytes(path, new byte[100]);
 
             Assert.Throws<EndOfStreamException>(() => new HousePalette(path));
+            new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
         }
     }
 }
